@@ -29,6 +29,7 @@ public class HUDZoom : MonoBehaviour {
 			if (unity2dTweenAlpha == null) {
 				unity2dTweenAlpha = gameObject.AddComponent<Unity2dTweenAlpha>();
 			}
+			unity2dTweenAlpha.targetOnFinish = null;
 			unity2dTweenAlpha.Play(1, 0, 1);
 		}
 	}

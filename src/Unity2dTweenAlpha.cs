@@ -19,10 +19,8 @@ public class Unity2dTweenAlpha : MonoBehaviour {
 		sprite.color = sprite.color with { a = time < duration ? from + (to - from) * time / duration : to };
 		if (time >= duration) {
 			enabled = false;
-			var target = targetOnFinish;
-			targetOnFinish = null;
-			if (target) {
-				target.SendMessage(callWhenFinished);
+			if (targetOnFinish) {
+				targetOnFinish.SendMessage(callWhenFinished);
 			}
 		}
 	}
